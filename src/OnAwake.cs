@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class OnAwake : TriggerBase
+{
+    void Awake()
+    {
+        ExecuteActions();
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+
+public class SuccessTrigger : TriggerBase
+{
+    public ActionBase ActionToObserve;
+    public bool OnSuccess;
+    void Start()
+    {
+        ActionToObserve.FinishedExecuting += (bool b) =>
+        {
+            if(OnSuccess == b)
+            {
+                ExecuteActions();
+            }
+        };
+    }
+}
