@@ -7,6 +7,7 @@ public class Freeze : ActionBase
     protected override void Execute()
     {
         MoveCharacterController.IsFrozen = true;
+        MoveCharacterController.FrozenVector = MoveCharacterController.HeldDirection();
     }
 
     public override void StopAction()

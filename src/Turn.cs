@@ -10,7 +10,7 @@ public class Turn : MonoBehaviour
 
     public bool Approx(float f, float f2)
     {
-        return Mathf.Abs(f - f2) < epsilon;
+        return Rotation == 0 || Mathf.Abs(f - f2) < epsilon + Rotation / 2f;
     }
 
 
@@ -25,7 +25,7 @@ public class Turn : MonoBehaviour
                     MoveCharacterController.FrozenVector = Vector3.forward;
                     while (!Approx(transform.rotation.eulerAngles.y, 350))
                     {
-                        if (transform.rotation.eulerAngles.y <= 180)
+                        if (transform.rotation.eulerAngles.y <= 180 || transform.rotation.eulerAngles.y > 350)
                         {
                             Transform.RotateAround(Transform.position, Transform.up, -Rotation);
                         } else
@@ -198,7 +198,7 @@ public class Turn : MonoBehaviour
         else
         if (!Approx(transform.rotation.eulerAngles.y, 350))
         {
-            if (transform.rotation.eulerAngles.y <= 180)
+            if (transform.rotation.eulerAngles.y <= 180 || transform.rotation.eulerAngles.y > 350)
             {
                 Transform.RotateAround(Transform.position, Transform.up, -Rotation);
             }

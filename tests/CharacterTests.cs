@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using UnityEngine;
 using Xunit;
 
@@ -17,9 +18,8 @@ public class CharacterTests : SceneTest
         Assert.Equal(new Vector3(-5, 0, -5), controller.Rigidbody.velocity);
 
         freeze.ExecuteAction();
-        controller.FrozenVector = Vector3.left;
         Frame("w");
-        Assert.Equal(new Vector3(-5, 0, 0), controller.Rigidbody.velocity);
+        Assert.Equal(new Vector3(-5, 0, -5), controller.Rigidbody.velocity);
     }
 
     [Theory]
@@ -42,6 +42,22 @@ public class CharacterTests : SceneTest
         {
             Frame(keys);
         }
+        Assert.Equal(expected, turn.transform.rotation.eulerAngles.y, 0.5f);
+    }
+
+    [Theory]
+    [InlineData(false, 10, 357f, 347f)]
+    [InlineData(true, 10, 357f, 347f)]
+    [InlineData(true, 7, 0f, 353f)]
+    [InlineData(true, 0, 0f, 0f)]
+    public void TurnForwardStopsWhereNoStepGetsCloser(bool frozen, int rotation, float start, float expected)
+    {
+        var turn = MakeTurn();
+        turn.Rotation = rotation;
+        turn.transform.RotateAround(turn.transform.position, Vector3.up, start);
+        turn.MoveCharacterController.IsFrozen = frozen;
+
+        Assert.True(Task.Run(() => { Frame("w"); Frame("w"); Frame("w"); }).Wait(5000));
         Assert.Equal(expected, turn.transform.rotation.eulerAngles.y, 0.5f);
     }
 
