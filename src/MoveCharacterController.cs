@@ -9,15 +9,7 @@ public class MoveCharacterController : MonoBehaviour
 
     void FixedUpdate()
     {
-        var direction = Vector3.zero;
-        if (IsFrozen)
-        {
-            direction = FrozenVector;
-        }
-        else
-        {
-            direction = HeldDirection();
-        }
+        var direction = IsFrozen ? FrozenVector : HeldDirection();
         Rigidbody.velocity = direction * Speed;
     }
 
