@@ -3,9 +3,9 @@ using UnityEngine;
 public class OnCollision : TriggerBase
 {
     public LayerMask LayerMask;
-    void OnTriggerEnter(Collider collider2D)
+    void OnTriggerEnter(Collider collider)
     {
-        ExecuteActionsIfNeeded(collider2D.gameObject.layer);
+        ExecuteActionsIfNeeded(collider.gameObject.layer);
     }
 
     void OnCollisionEnter(Collision collision)
