@@ -7,9 +7,9 @@ public class SuccessTrigger : TriggerBase
     public bool OnSuccess;
     void Start()
     {
-        ActionToObserve.FinishedExecuting += (bool b) =>
+        ActionToObserve.FinishedExecuting += (bool success) =>
         {
-            if(OnSuccess == b)
+            if(OnSuccess == success)
             {
                 ExecuteActions();
             }
