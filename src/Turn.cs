@@ -8,9 +8,9 @@ public class Turn : MonoBehaviour
 
     private float epsilon = 0.5f;
 
-    public bool Approx(float f, float f2)
+    public bool Approx(float angle, float targetAngle)
     {
-        return Rotation == 0 || Mathf.Abs(f - f2) < epsilon + Rotation / 2f;
+        return Rotation == 0 || Mathf.Abs(angle - targetAngle) < epsilon + Rotation / 2f;
     }
 
 
