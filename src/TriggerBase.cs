@@ -16,15 +16,15 @@ public abstract class TriggerBase : MonoBehaviour
 
     public void ExecuteActions()
     {
-        foreach (var item in ActionsToExecute)
+        foreach (var action in ActionsToExecute)
         {
             switch (TriggerExecutionType)
             {
                 case TriggerExecutionType.ExecuteActions:
-                    item.ExecuteAction();
+                    action.ExecuteAction();
                     break;
                 case TriggerExecutionType.StopActions:
-                    item.StopAction();
+                    action.StopAction();
                     break;
                 default:
                     break;
